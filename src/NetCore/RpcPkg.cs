@@ -98,6 +98,27 @@ namespace Package.Rpc
     }
 
     /// <summary>
+    /// 包头标志
+    /// </summary>
+    public enum Const
+    {
+        /// <summary>
+        /// 新协议包头,写在每个包的前两个字节
+        /// </summary>
+        [Google.Protobuf.Reflection.OriginalName("PACKET_NEW_PROTOCOL")]
+        PACKET_NEW_PROTOCOL = 0x494D
+    }
+
+    /// <summary>
+    /// 协议版本
+    /// </summary>
+    public enum Ver
+    {
+        [Google.Protobuf.Reflection.OriginalName("VER")]
+        VER = 1
+    }
+
+    /// <summary>
     ///
     /// 连接服务API返回错误码,用于ResPackage中包体的result_code字段和API200错误响应中的error.code字段表示
     /// </summary>

@@ -18,7 +18,7 @@ namespace Package.Rpc {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Package.Rpc.PackageReflection.Descriptor.MessageTypes[8]; }
+      get { return global::Package.Rpc.PackageReflection.Descriptor.MessageTypes[5]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -349,7 +349,7 @@ namespace Package.Rpc {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Package.Rpc.PackageReflection.Descriptor.MessageTypes[9]; }
+      get { return global::Package.Rpc.PackageReflection.Descriptor.MessageTypes[6]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -32,7 +32,7 @@ public sealed class InboxMsgArrivedNotify : pb::IMessage<InboxMsgArrivedNotify>,
   public static pbr::MessageDescriptor Descriptor {
     // Index 11 ties this type to its position among the message types of the generated file
     // descriptor. Reordering the messages there changes which descriptor this returns.
-    get { return global::InstantMessagingServerMethodsReflection.Descriptor.MessageTypes[11]; }
+    get { return global::Sync.Methods.Rpc.InstantMessagingServerMethodsReflection.Descriptor.MessageTypes[11]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
