@@ -239,7 +239,7 @@ namespace NetCore.Http.Network
                 {
                     try
                     {
-                        callback?.Invoke(true, json); 
+                        callback?.Invoke(false, json); 
                     }
                     catch(Exception e)
                     {
@@ -250,7 +250,7 @@ namespace NetCore.Http.Network
                 {
                     try
                     {
-                        callback?.Invoke(false, json); 
+                        callback?.Invoke(true, json); 
                     }
                     catch(Exception e)
                     {

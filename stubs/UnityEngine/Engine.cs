@@ -1,0 +1,73 @@
+// Stand-in for the Unity engine (not rebuilt): components, coroutines and the frame loop, only as
+// far as NetCore uses them. RunFrame plays the engine's part: the example and the tests call it.
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+    public class GameObject
+    {
+        public T AddComponent<T>() where T : MonoBehaviour, new()
+        {
+            var component = new T();
+            MonoBehaviour.Live.Add(component);
+            return component;
+        }
+    }
+
+    public class MonoBehaviour
+    {
+        internal static readonly List<MonoBehaviour> Live = new List<MonoBehaviour>();
+        private static readonly List<IEnumerator> Running = new List<IEnumerator>();
+
+        /// <summary>
+        /// Runs the coroutine up to its first yield, as Unity does, and resumes it in later frames.
+        /// </summary>
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            if (routine.MoveNext())
+            {
+                Running.Add(routine);
+            }
+            return new Coroutine();
+        }
+
+        /// <summary>
+        /// One engine frame: Update() of every live component, then each coroutine whose yielded
+        /// AsyncOperation is done (or that yielded anything else) moves on.
+        /// </summary>
+        public static void RunFrame()
+        {
+            foreach (var component in Live.ToArray())
+            {
+                component.GetType().GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null)
+                    ?.Invoke(component, null);
+            }
+
+            foreach (var routine in Running.ToArray())
+            {
+                if (routine.Current is AsyncOperation operation && !operation.isDone)
+                {
+                    continue;
+                }
+                if (!routine.MoveNext())
+                {
+                    Running.Remove(routine);
+                }
+            }
+        }
+    }
+
+    public class Coroutine
+    {
+    }
+
+    public class AsyncOperation
+    {
+        internal Task Work;
+
+        public bool isDone => Work == null || Work.IsCompleted;
+    }
+}
