@@ -32,6 +32,7 @@ namespace NetCore
             if (cb.response.ErrCode == 0)
             {
                 Debug.Log("进入聊天室成功");
+                OnEnterChatRoomAction?.Invoke(conversationId);
             }
             else
             {
@@ -47,8 +48,10 @@ namespace NetCore
         {
             if (cb.response.ErrCode == 0)
             {
+                string id = conversationId;
                 conversationId = null;
                 Debug.Log("退出聊天室成功");
+                OnExitChatRoomAction?.Invoke(id);
             }
             else
             {
@@ -123,6 +126,7 @@ namespace NetCore
             if (string.IsNullOrEmpty(conversationId))
             {
                 Debug.Log("no enter room");
+                return;
             }
             ConversationServer.Methods.Rpc.SendConvMsgRequest rqst = new ConversationServer.Methods.Rpc.SendConvMsgRequest();
             IMSTextMessage message = new IMSTextMessage();

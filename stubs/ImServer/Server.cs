@@ -1,5 +1,6 @@
 // Replacement for the IM server and the HTTP content server, which can't be had: one HttpListener
-// on 127.0.0.1 and a given port. Plain HTTP requests are a small file store kept in memory.
+// on 127.0.0.1 and a given port. Websocket requests are the IM server (ChatRooms); every other
+// request is a small file store kept in memory.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -13,8 +14,12 @@ namespace ImServer
         private readonly HttpListener listener = new HttpListener();
         private readonly ConcurrentDictionary<string, byte[]> files = new ConcurrentDictionary<string, byte[]>();
 
-        public Server(int port)
+        private readonly ChatRooms chatRooms;
+
+        /// <summary>heartbeat: how often the server sends a Heartbeat frame; zero for never.</summary>
+        public Server(int port, TimeSpan heartbeat = default)
         {
+            chatRooms = new ChatRooms(heartbeat);
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
@@ -48,6 +53,12 @@ namespace ImServer
 
         private async Task Handle(HttpListenerContext context)
         {
+            if (context.Request.IsWebSocketRequest)
+            {
+                await chatRooms.Serve((await context.AcceptWebSocketAsync(null)).WebSocket);
+                context.Response.Close();
+                return;
+            }
             var request = context.Request;
             var response = context.Response;
             var path = request.Url.AbsolutePath;

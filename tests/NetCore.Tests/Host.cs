@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -19,14 +20,13 @@ namespace NetCore.Tests
     /// </summary>
     internal static class Host
     {
-        public static readonly int Port;
+        public static readonly int Port = FreePort();
+        private static readonly StringWriter Logged = new StringWriter();
+        private static readonly TextWriter Console = TextWriter.Synchronized(Logged);
 
         static Host()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            System.Console.SetOut(Console);
             new ImServer.Server(Port).Start();
 
             var game = new GameObject();
@@ -35,6 +35,27 @@ namespace NetCore.Tests
             var events = game.AddComponent<EventDispatcher>();
             events.SetInstance(events);
         }
+
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        /// <summary>What the library has logged so far; take its length as a mark.</summary>
+        public static string Log
+        {
+            get
+            {
+                lock (Console)
+                    return Logged.ToString();
+            }
+        }
+
+        public static string LogSince(int mark) => Log.Substring(mark);
 
         public static string Url(string path) => "http://127.0.0.1:" + Port + "/" + path;
 
