@@ -7,7 +7,6 @@ using System.IO;
 using System.Net.WebSockets;
 using System.Threading;
 using System.Threading.Tasks;
-using ChatroomServer.Methods.Rpc;
 using Common.Rpc;
 using ConversationServer.Methods.Rpc;
 using Google.Protobuf;
