@@ -63,14 +63,10 @@ namespace IMHTTP.WebSocket
             {
                 return;
             }
-            try
-            {
-                socket.CloseOutputAsync((WebSocketCloseStatus)code, message, CancellationToken.None).GetAwaiter().GetResult();
-            }
-            catch (Exception)
-            {
-                // The connection is already gone; the receive loop reports it.
-            }
+            // Not awaited: a failure means the connection is already gone, and the receive loop
+            // reports that.
+            socket.CloseOutputAsync((WebSocketCloseStatus)code, message, CancellationToken.None)
+                .ContinueWith(task => task.Exception, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         public void Close()

@@ -56,7 +56,6 @@ namespace ImServer
             if (context.Request.IsWebSocketRequest)
             {
                 await chatRooms.Serve((await context.AcceptWebSocketAsync(null)).WebSocket);
-                context.Response.Close();
                 return;
             }
             var request = context.Request;
