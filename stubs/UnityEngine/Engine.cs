@@ -12,14 +12,19 @@ namespace UnityEngine
         public T AddComponent<T>() where T : MonoBehaviour, new()
         {
             var component = new T();
-            MonoBehaviour.Live.Add(component);
+            var update = typeof(T).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null);
+            if (update != null)
+            {
+                MonoBehaviour.Updates.Add(() => update.Invoke(component, null));
+            }
             return component;
         }
     }
 
     public class MonoBehaviour
     {
-        internal static readonly List<MonoBehaviour> Live = new List<MonoBehaviour>();
+        /// <summary>The Update() of each live component that has one, found once when it is added.</summary>
+        internal static readonly List<System.Action> Updates = new List<System.Action>();
         private static readonly List<IEnumerator> Running = new List<IEnumerator>();
 
         /// <summary>
@@ -40,10 +45,9 @@ namespace UnityEngine
         /// </summary>
         public static void RunFrame()
         {
-            foreach (var component in Live.ToArray())
+            foreach (var update in Updates.ToArray())
             {
-                component.GetType().GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[0], null)
-                    ?.Invoke(component, null);
+                update();
             }
 
             foreach (var routine in Running.ToArray())

@@ -22,11 +22,11 @@ namespace NetCore.Tests
     {
         public static readonly int Port = FreePort();
         private static readonly StringWriter Logged = new StringWriter();
-        private static readonly TextWriter Console = TextWriter.Synchronized(Logged);
+        private static readonly TextWriter Output = TextWriter.Synchronized(Logged);
 
         static Host()
         {
-            System.Console.SetOut(Console);
+            Console.SetOut(Output);
             new ImServer.Server(Port).Start();
 
             var game = new GameObject();
@@ -50,7 +50,7 @@ namespace NetCore.Tests
         {
             get
             {
-                lock (Console)
+                lock (Output)
                     return Logged.ToString();
             }
         }
