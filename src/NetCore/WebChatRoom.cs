@@ -109,7 +109,7 @@ namespace NetCore
         public void ExitChatRoom(string conversationId)
         {
             LoginConvRequest rqst = new LoginConvRequest();
-            rqst.PlatformType = 2;
+            rqst.PlatformType = 4;
 
             ByteString bytes = rqst.ToByteString();
 

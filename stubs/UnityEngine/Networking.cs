@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's web requests (not rebuilt): real HTTP through HttpClient, with
-// the members NetCore calls. Every request gets a download handler.
+// the members NetCore calls. As in the engine, the constructor and Delete give a request no
+// download handler; Get, Put and Post give it a DownloadHandlerBuffer.
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -55,7 +56,7 @@ namespace UnityEngine.Networking
     {
     }
 
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         private static readonly HttpClient Client = new HttpClient { Timeout = Timeout.InfiniteTimeSpan };
         private readonly Dictionary<string, string> headers = new Dictionary<string, string>();
@@ -71,24 +72,36 @@ namespace UnityEngine.Networking
         /// <summary>In seconds; 0 means none.</summary>
         public int timeout { get; set; }
         public UploadHandler uploadHandler { get; set; }
-        public DownloadHandler downloadHandler { get; set; } = new DownloadHandlerBuffer();
+        public DownloadHandler downloadHandler { get; set; }
         public long responseCode { get; private set; }
         public string error { get; private set; }
         public bool isNetworkError { get; private set; }
         public bool isHttpError => responseCode >= 400;
 
-        public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET");
+        public static UnityWebRequest Get(string uri) => new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() };
 
         public static UnityWebRequest Delete(string uri) => new UnityWebRequest(uri, "DELETE");
 
         public static UnityWebRequest Put(string uri, string bodyData) =>
-            new UnityWebRequest(uri, "PUT") { uploadHandler = new UploadHandlerRaw(Encoding.UTF8.GetBytes(bodyData)) };
+            new UnityWebRequest(uri, "PUT")
+            {
+                uploadHandler = new UploadHandlerRaw(Encoding.UTF8.GetBytes(bodyData)),
+                downloadHandler = new DownloadHandlerBuffer()
+            };
 
         public static UnityWebRequest Post(string uri, WWWForm formData) =>
             new UnityWebRequest(uri, "POST")
             {
-                uploadHandler = new UploadHandlerRaw(formData.data) { contentType = "application/x-www-form-urlencoded" }
+                uploadHandler = new UploadHandlerRaw(formData.data) { contentType = "application/x-www-form-urlencoded" },
+                downloadHandler = new DownloadHandlerBuffer()
             };
+
+        /// <summary>Releases the handlers and their buffers.</summary>
+        public void Dispose()
+        {
+            uploadHandler = null;
+            downloadHandler = null;
+        }
 
         public void SetRequestHeader(string name, string value)
         {
@@ -124,7 +137,9 @@ namespace UnityEngine.Networking
                 {
                     using (var response = await Client.SendAsync(message, cancel.Token))
                     {
-                        downloadHandler.data = await response.Content.ReadAsByteArrayAsync();
+                        var data = await response.Content.ReadAsByteArrayAsync();
+                        if (downloadHandler != null)
+                            downloadHandler.data = data;
                         responseCode = (long)response.StatusCode;
                         if (isHttpError)
                             error = "HTTP/1.1 " + responseCode + " " + response.ReasonPhrase;

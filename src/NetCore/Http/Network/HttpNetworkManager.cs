@@ -334,6 +334,7 @@ namespace NetCore.Http.Network
             
                 var www = UnityWebRequest.Delete(url);
             
+                www.downloadHandler = new DownloadHandlerBuffer();
                 www.timeout = 30;
 
                 if (header != null)
@@ -431,6 +432,7 @@ namespace NetCore.Http.Network
             {
                 callback.Invoke(param);
             }
+            request.Dispose();
         }
         
         /// <summary>
@@ -464,6 +466,7 @@ namespace NetCore.Http.Network
             {
                 callback.Invoke(param);
             }
+            request.Dispose();
         }
 
         /// <summary>
@@ -474,6 +477,7 @@ namespace NetCore.Http.Network
         {
             yield return request.SendWebRequest();
             callback?.Invoke(request);
+            request.Dispose();
         }
         
         /// <summary>
@@ -507,6 +511,7 @@ namespace NetCore.Http.Network
             {
                 callback.Invoke(param);
             }
+            request.Dispose();
         }
 
         /// <summary>
