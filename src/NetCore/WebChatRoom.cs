@@ -89,7 +89,7 @@ namespace NetCore
         {
             this.conversationId = conversationId;
             LoginConvRequest rqst = new LoginConvRequest();
-            rqst.PlatformType = 4;
+            rqst.PlatformType = (int)IMSPlatformType.IMPlatformTypeWEB;
 
             ByteString bytes = rqst.ToByteString();
 
@@ -109,7 +109,7 @@ namespace NetCore
         public void ExitChatRoom(string conversationId)
         {
             LoginConvRequest rqst = new LoginConvRequest();
-            rqst.PlatformType = 4;
+            rqst.PlatformType = (int)IMSPlatformType.IMPlatformTypeWEB;
 
             ByteString bytes = rqst.ToByteString();
 
@@ -134,7 +134,7 @@ namespace NetCore
 
             rqst.Content = ByteString.CopyFromUtf8(message.encode());
 
-            rqst.QosFlag = 1;
+            rqst.QosFlag = (uint)IMSQosFlag.IMSQosOnlyOnline;
 
             // The same seq goes into MsgSeq and the RequestMsg so the response is matched to this
             // callback.
@@ -145,7 +145,7 @@ namespace NetCore
             ByteString bytes = rqst.ToByteString();
 
             RequestMsg request = new RequestMsg
-            {MethodId = 28720,
+            {MethodId = (int)ConversationServer.Methods.Rpc.CmdIDs.EndConvMsg,
             Seq = seq,
             Data = bytes
         };
@@ -172,7 +172,7 @@ namespace NetCore
 
                 Package.Rpc.Uri targetUri = new Package.Rpc.Uri
                 {
-                    ResourceType = 4,
+                    ResourceType = (uint)IMSUriResourceType.IMUriResourceTypeConversation,
                     ServiceType = type 
                 };
 

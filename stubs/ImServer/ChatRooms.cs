@@ -178,7 +178,7 @@ namespace ImServer
             var sent = SendConvMsgRequest.Parser.ParseFrom(request.Data);
             var notify = new InboxMsgArrivedNotify
             {
-                SenderUaUri = new Package.Rpc.Uri { ResourceType = 4 },
+                SenderUaUri = new Package.Rpc.Uri { ResourceType = (uint)UriResourceType.ResourceTypeConversation },
                 ConvMsgId = (ulong)Interlocked.Increment(ref convMsgId),
                 MsgTime = (ulong)DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
                 Convtype = 0, Read = false, Listen = false, Ack = false,

@@ -87,7 +87,7 @@ namespace NetCore.Http.Tools
                 var uri = new Uri(url);
                 var token = NdToken.GetAuth(uri, method);
 
-                if (string.IsNullOrEmpty(token) || token.Length == 0)
+                if (string.IsNullOrEmpty(token))
                 {
                     return null;
                 }
@@ -109,7 +109,7 @@ namespace NetCore.Http.Tools
                 var uri = new Uri(url);
                 var token = NdToken.GetAuth(uri, method);
 
-                if (string.IsNullOrEmpty(token) || token.Length == 0)
+                if (string.IsNullOrEmpty(token))
                 {
                     return null;
                 }
@@ -131,7 +131,7 @@ namespace NetCore.Http.Tools
                 var uri = new Uri(url);
                 var token = NdToken.GetAuth(uri, method);
 
-                if (string.IsNullOrEmpty(token) || token.Length == 0)
+                if (string.IsNullOrEmpty(token))
                 {
                     return null;
                 }
